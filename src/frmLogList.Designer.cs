@@ -670,6 +670,7 @@ namespace AntennaPositionPlotter
             this.lnkSaveOffsets.TabIndex = 28;
             this.lnkSaveOffsets.TabStop = true;
             this.lnkSaveOffsets.Text = "Save Offsets";
+            this.lnkSaveOffsets.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSaveOffsets_LinkClicked);
             // 
             // txtSignalLevelOffset
             // 
