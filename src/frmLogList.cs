@@ -40,7 +40,7 @@ namespace AntennaPositionPlotter
         #region Private Methods
         private string GetCurrentLogDefinitionID() 
         {
-            if (bindingSourceLogDefinitions.Current is DataRowView drv)
+            if (bindingSourceLogDefinitions.Current is DataRowView drv && drv.Row["ID"] != DBNull.Value)
             {
                 return drv.Row["ID"].ToString();
             }
