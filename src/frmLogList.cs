@@ -437,9 +437,9 @@ namespace AntennaPositionPlotter
         {
             if (this.dgvLogDefinitions.CurrentRow != null)
             {
-                frmImportFromWeb frm = new frmImportFromWeb(
+                using (frmImportFromWeb frm = new frmImportFromWeb(
                     this.dgvLogDefinitions.CurrentRow.Cells["ID"].Value.ToString(),
-                    this.dgvLogDefinitions.CurrentRow.Cells["LogDefinition"].Value.ToString());
+                    this.dgvLogDefinitions.CurrentRow.Cells["LogDefinition"].Value.ToString()))
 
                 if (frm.ShowDialog() == DialogResult.OK)
                     RefreshLogDefinitions();

@@ -78,7 +78,7 @@ namespace AntennaPositionPlotter.Tests
             Check("chkDrawElevation");
             typeof(frmLogList).GetMethod("btnPlotGraph_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(LogList, new object[] { null, EventArgs.Empty });
 
-            Assert.Equal(1, Graph.MasterPane.PaneList.Count);
+            Assert.Single(Graph.MasterPane.PaneList);
             Assert.Equal(new[] { 10.0, 20.0 }, Ys(Graph.MasterPane.PaneList[0].CurveList.Single()));
         }
     }
