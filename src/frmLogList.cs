@@ -390,18 +390,11 @@ namespace AntennaPositionPlotter
 
         private void lnkSaveOffsets_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            try
-            {
-                Properties.Settings.Default.AzOffset = Convert.ToDouble(txtAzOffset.Text);
-                Properties.Settings.Default.ElOffset = Convert.ToDouble(txtElOffset.Text);
-                Properties.Settings.Default.PolOffset = Convert.ToDouble(txtPolOffset.Text);
-                Properties.Settings.Default.SignalLevelOffset = Convert.ToDouble(txtSignalLevelOffset.Text);
-                Properties.Settings.Default.Save();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            Properties.Settings.Default.AzOffset = Convert.ToDouble(txtAzOffset.Text);
+            Properties.Settings.Default.ElOffset = Convert.ToDouble(txtElOffset.Text);
+            Properties.Settings.Default.PolOffset = Convert.ToDouble(txtPolOffset.Text);
+            Properties.Settings.Default.SignalLevelOffset = Convert.ToDouble(txtSignalLevelOffset.Text);
+            Properties.Settings.Default.Save();
         }
 
         private void lnkClearAllFilterString_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

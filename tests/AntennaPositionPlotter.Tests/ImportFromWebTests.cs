@@ -14,7 +14,7 @@ namespace AntennaPositionPlotter.Tests
             OpenProgram();
         }
 
-        // Opens Import From Web from the toolbar and imports from url; the dialog's answer is passed to dialogClosed.
+        // Opens Import From Web from the toolbar, types url into it, then hands the open dialog to afterImport.
         void ImportFromWeb(string url, Action<frmImportFromWeb> afterImport)
         {
             WhenShown(typeof(frmImportFromWeb), () => Click("tsbImportLogsFromWeb"), form =>
