@@ -36,6 +36,7 @@ namespace AntennaPositionPlotter
 
         private Stopwatch stopWatch = new Stopwatch();
         private int lineCount=0;
+        private string importLogDefinitionId;
 
         #region Private Methods
         private string GetCurrentLogDefinitionID() 
@@ -139,6 +140,7 @@ namespace AntennaPositionPlotter
                 {
                     pnlImportProgress.Visible = true;
                     string[] lines = System.IO.File.ReadAllLines(openFileDialog1.FileName);
+                    importLogDefinitionId = logDefID;
                     backgroundWorker1.RunWorkerAsync(lines);
                 }
             }
@@ -151,7 +153,7 @@ namespace AntennaPositionPlotter
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            string logDefinitionId = GetCurrentLogDefinitionID();
+            string logDefinitionId = importLogDefinitionId;
             string[] lines = (string[])e.Argument;
             lineCount = lines.Length;
             string strSQL =
@@ -168,7 +170,7 @@ namespace AntennaPositionPlotter
                     using (SQLiteTransaction transaction = connection.BeginTransaction())
                     {
                         // Remember we need an explicit transaction, for performance
-                        stopWatch.Start();
+                        stopWatch.Restart();
                         
                         command.CommandText = strSQL;
                         // Insert the values
@@ -181,10 +183,11 @@ namespace AntennaPositionPlotter
                             //3/28/2021 11:34:48 AM,0,240,10,15,38.4074,49.0156
                             //1/16/2021 12:36:22 PM,0,216,9,1,00
 
-                                if (values.Length == 4)
+                                if (values.Length >= 4)
                                 {
+                                    command.Parameters.Clear();
                                     command.Parameters.AddWithValue("@LogDefinitionID", logDefinitionId);
-                                    command.Parameters.AddWithValue("@LogDate", values[1]);
+                                    command.Parameters.AddWithValue("@LogDate", values[0]);
                                     command.Parameters.AddWithValue("@Azimuth", values[2]);
                                     command.Parameters.AddWithValue("@Elevation", values[3]);
                                     command.Parameters.AddWithValue("@Polarization", 0);
@@ -197,12 +200,12 @@ namespace AntennaPositionPlotter
                                         command.Parameters.AddWithValue("@F2", values[6]);
                                     else
                                         command.Parameters.AddWithValue("@F2", "");
+
+                                    // Execute the SQL statement
+                                    command.ExecuteNonQuery();
                                 }
                            
                             backgroundWorker1.ReportProgress(i + 1);
-                               
-                                // Execute the SQL statement
-                                command.ExecuteNonQuery();
                         }
                         // If we got here, it means that *all* commands completed sucessfully
                         // If any of the commands fail (e.g.: data types of the values are not correct), an exception will be thrown,
@@ -314,7 +317,10 @@ namespace AntennaPositionPlotter
             pag.DrawSignalLevel = chkDrawSignalLevel.Checked;
             pag.SetOffsets(txtAzOffset.Text, txtElOffset.Text, txtPolOffset.Text, txtSignalLevelOffset.Text);
             pag.LoadPositions((DataTable)dgvLogs.DataSource);
-            pag.UpdateGraph(Convert.ToInt16( this.cbPaneCount.Text));
+            if (string.IsNullOrEmpty(this.cbPaneCount.Text))
+                MessageBox.Show("Select a pane first");
+            else
+                pag.UpdateGraph(Convert.ToInt16( this.cbPaneCount.Text));
         }
 
         private void btnChangeStyle_Click(object sender, EventArgs e)

@@ -29,11 +29,11 @@ namespace AntennaPositionPlotter.Tests
         public void ImportFromWebInsertsTheDownloadedLogs()
         {
             string file = Path.Combine(Folder, "web.log");
-            File.WriteAllText(file, "1,3/28/2021 11:34:48 AM,240,10\r\n\r\n2,3/28/2021 11:35:48 AM,150,20\r\n");
+            File.WriteAllText(file, "3/28/2021 11:34:48 AM,0,240,10\r\n\r\n3/28/2021 11:35:48 AM,0,150,20,15,38.4074,49.0156\r\n");
             ImportFromWeb(new Uri(file).AbsoluteUri, form => Get<Button>(form, "btnImport").PerformClick());
 
             Assert.Equal(2, Logs().Rows.Count);
-            Assert.Equal(new object[] { 1L, "3/28/2021 11:35:48 AM", 150.0, 20.0, 0.0, 0.0 }, Logs().Rows[1].ItemArray.Skip(1).Take(6));
+            Assert.Equal(new object[] { 1L, "3/28/2021 11:35:48 AM", 150.0, 20.0, 0.0, 0.0, "38.4074", "49.0156" }, Logs().Rows[1].ItemArray.Skip(1));
         }
 
         [Fact]

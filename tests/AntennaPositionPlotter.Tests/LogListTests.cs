@@ -10,7 +10,7 @@ namespace AntennaPositionPlotter.Tests
 {
     public class LogListTests : ProgramTest
     {
-        static readonly string[] LogLines = { "1,3/28/2021 11:34:48 AM,240,10", "", "2,3/28/2021 11:35:48 AM,150,20", "3,3/28/2021 11:36:48 AM,250,3" };
+        static readonly string[] LogLines = { "3/28/2021 11:34:48 AM,0,240,10", "", "3/28/2021 11:35:48 AM,0,150,20", "3/28/2021 11:36:48 AM,0,250,3" };
 
         DataTable Definitions()
         {
@@ -77,7 +77,7 @@ namespace AntennaPositionPlotter.Tests
         {
             new AntennaLog().InsertLogDefinition("Sat A", "");
             string file = Path.Combine(Folder, "log.txt");
-            File.WriteAllLines(file, LogLines);
+            File.WriteAllLines(file, LogLines.Concat(new[] { "1/16/2021 12:36:22 PM,0,216,9,1,38.4074,49.0156" }));
             OpenProgram();
 
             OpenFile(Get<OpenFileDialog>("openFileDialog1"), file, () => Click("tsbImportLogsFromTextFile"));
@@ -88,10 +88,11 @@ namespace AntennaPositionPlotter.Tests
 
             Assert.True(Get<Panel>("pnlImportProgress").Visible);
             Assert.Equal(100, Get<ProgressBar>("progressBar1").Value);
-            Assert.Equal("4/4", Get<Label>("lblPercentage").Text);
+            Assert.Equal("5/5", Get<Label>("lblPercentage").Text);
             Click("tsbShowAll1");
             Assert.Equal(new object[] { "3/28/2021 11:34:48 AM", 240.0, 10.0 }, Logs().Rows[0].ItemArray.Skip(2).Take(3));
-            Assert.Equal(3, Logs().Rows.Count);
+            Assert.Equal(new object[] { 240.0, 150.0, 250.0, 216.0 }, Logs().Rows.Cast<DataRow>().Select(r => r["Azimuth"]));
+            Assert.Equal(new object[] { "1/16/2021 12:36:22 PM", 216.0, 9.0, 0.0, 0.0, "38.4074", "49.0156" }, Logs().Rows[3].ItemArray.Skip(2));
 
             ClickLink("lnkCloseProgressBar");
             Assert.False(Get<Panel>("pnlImportProgress").Visible);

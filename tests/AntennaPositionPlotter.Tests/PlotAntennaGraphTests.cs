@@ -12,7 +12,7 @@ namespace AntennaPositionPlotter.Tests
         public PlotAntennaGraphTests()
         {
             new AntennaLog().InsertLogDefinition("Sat A", "");
-            new AntennaLog().InsertLogs("1", new[] { "1,3/28/2021 11:34:48 AM,240,10", "2,3/28/2021 11:35:48 AM,150,20" });
+            new AntennaLog().InsertLogs("1", new[] { "3/28/2021 11:34:48 AM,0,240,10", "3/28/2021 11:35:48 AM,0,150,20" });
             OpenProgram();
         }
 
@@ -60,6 +60,7 @@ namespace AntennaPositionPlotter.Tests
         [Fact]
         public void UpdateGraphRedrawsOnlyThePickedPane()
         {
+            Assert.Equal("Select a pane first", Message(() => Click("btnUpdateGraph")));
             Check("chkDrawAzimuth");
             Click("btnAddGraph");
             Click("btnAddGraph");
