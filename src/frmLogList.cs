@@ -28,10 +28,10 @@ namespace AntennaPositionPlotter
         {
             InitializeDatabase();
 
-            txtAzOffset.Text=(Properties.Settings.Default.AzOffset.ToString());
-            txtElOffset.Text = (Properties.Settings.Default.ElOffset.ToString());
-            txtPolOffset.Text = (Properties.Settings.Default.PolOffset.ToString());
-            txtSignalLevelOffset.Text = (Properties.Settings.Default.SignalLevelOffset.ToString());
+            txtAzOffset.Text = Properties.Settings.Default.AzOffset.ToString();
+            txtElOffset.Text = Properties.Settings.Default.ElOffset.ToString();
+            txtPolOffset.Text = Properties.Settings.Default.PolOffset.ToString();
+            txtSignalLevelOffset.Text = Properties.Settings.Default.SignalLevelOffset.ToString();
         }
 
         private Stopwatch stopWatch = new Stopwatch();
@@ -94,7 +94,7 @@ namespace AntennaPositionPlotter
                 dgvLogs.Columns["LogDate"].Width = 120;
                 dgvLogs.Columns["Azimuth"].Width = 50;
                 dgvLogs.Columns["Elevation"].Width = 50;
-                dgvLogs.Columns["Polarization"].Width = 50; ;
+                dgvLogs.Columns["Polarization"].Width = 50;
                 dgvLogs.Columns["SignalLevel"].Width = 50;
                 dgvLogs.Columns["Azimuth"].HeaderText = "AZ";
                 dgvLogs.Columns["Elevation"].HeaderText = "EL";
@@ -153,14 +153,13 @@ namespace AntennaPositionPlotter
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            string logDefinitionId = importLogDefinitionId;
             string[] lines = (string[])e.Argument;
             lineCount = lines.Length;
             string strSQL =
                 @"INSERT INTO Logs (LogDefinitionID,LogDate,Azimuth,Elevation,Polarization,SignalLevel,F1,F2) 
                            values (@LogDefinitionID,@LogDate,@Azimuth,@Elevation,@Polarization,@SignalLevel,@F1,@F2)";
 
-            using (SQLiteConnection connection = new SQLiteConnection("Data Source = AntennaLogs.sqlite; Version=3;"))
+            using (SQLiteConnection connection = new SQLiteConnection(Connector.ConnectionString))
             {
                 connection.Open();
 
@@ -186,7 +185,7 @@ namespace AntennaPositionPlotter
                                 if (values.Length >= 4)
                                 {
                                     command.Parameters.Clear();
-                                    command.Parameters.AddWithValue("@LogDefinitionID", logDefinitionId);
+                                    command.Parameters.AddWithValue("@LogDefinitionID", importLogDefinitionId);
                                     command.Parameters.AddWithValue("@LogDate", values[0]);
                                     command.Parameters.AddWithValue("@Azimuth", values[2]);
                                     command.Parameters.AddWithValue("@Elevation", values[3]);
@@ -219,7 +218,7 @@ namespace AntennaPositionPlotter
         }
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            int percentage = (int)(((double)e.ProgressPercentage / (double)lineCount) * 100);
+            int percentage = (int)((double)e.ProgressPercentage / lineCount * 100);
             progressBar1.Value = percentage;
             lblPercentage.Text = e.ProgressPercentage.ToString() + "/" + lineCount.ToString();
             TimeSpan ts = stopWatch.Elapsed;
@@ -439,10 +438,9 @@ namespace AntennaPositionPlotter
                 using (frmImportFromWeb frm = new frmImportFromWeb(
                     this.dgvLogDefinitions.CurrentRow.Cells["ID"].Value.ToString(),
                     this.dgvLogDefinitions.CurrentRow.Cells["LogDefinition"].Value.ToString()))
-
-                if (frm.ShowDialog() == DialogResult.OK)
-                    RefreshLogDefinitions();
-                }
+                    if (frm.ShowDialog() == DialogResult.OK)
+                        RefreshLogDefinitions();
+            }
         }
     }
 }
