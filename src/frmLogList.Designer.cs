@@ -1,8 +1,3 @@
-using System;
-using System.Windows.Forms;
-using System.Collections.Generic;
-using System.Data.SQLite;
-
 namespace AntennaPositionPlotter
 {
     partial class frmLogList
